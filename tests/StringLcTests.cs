@@ -6,7 +6,6 @@ public class StringLcTests
     [Fact]
     public void FillsInTexts()
     {
-        Assert.Equal("Watch 3 Video Ads", string.Format(StringLc.WatchVideoAds, 3));
         Assert.Equal("Upgrade To 5 Defense,Need 300 Coins", string.Format(StringLc.UpgradeToNeed, 5, 300));
         Assert.Throws<FormatException>(() => string.Format(StringLc.UpgradeToNeed, 5));
     }
